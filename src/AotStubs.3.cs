@@ -932,5 +932,31 @@ namespace Unity.VisualScripting.Generated.Aot
 			new_invoker.Invoke(default, value);
 			new_invoker.Invoke(default);
 		}
+
+		[UnityEngine.Scripting.PreserveAttribute]
+		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Equality()
+		{
+			UnityEngine.Object a = default;
+			UnityEngine.Object b = default;
+
+			var binding_status_1 = a == b;
+
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			new_invoker.Invoke(default, a, b);
+			new_invoker.Invoke(default);
+		}
+
+		[UnityEngine.Scripting.PreserveAttribute]
+		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Inequality()
+		{
+			UnityEngine.Object a = default;
+			UnityEngine.Object b = default;
+
+			var binding_status_1 = a != b;
+
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			new_invoker.Invoke(default, a, b);
+			new_invoker.Invoke(default);
+		}
 	}
 }

@@ -14,6 +14,16 @@ namespace Unity.VisualScripting.Generated.Aot
         /// build sees these operator calls and generic instantiations and compiles them.
         /// </summary>
         [Preserve]
+        public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
+        {
+            UnityEngine.Object o1 = default;
+            var result = (bool)o1;
+            var sfi = new StaticFunctionInvoker<Object, bool>(null);
+            sfi.Invoke(null, o1);
+            sfi.Invoke(null);
+        }
+
+        [Preserve]
         public static void UnityEngine_UIElements_PanelEventHandler_op_Equality()
         {
             // Both operands are default, which for a reference type is null. The values never

@@ -12,6 +12,25 @@ namespace Unity.VisualScripting.Generated.Aot
         /// to reach. Every method below follows the same rule.
         /// </summary>
         [Preserve]
+        public static void UnityEngine_UIElements_StyleSheet_op_Implicit()
+        {
+             UnityEngine.Object value = null;
+            bool result = (bool)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
+        }
+        [Preserve]
+        public static void UnityEngine_UIElements_StyleSheet_op_Equality()
+        {
+             UnityEngine.Object left = null;
+             UnityEngine.Object right = null;
+            bool result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
+        }
+        [Preserve]
         public static void UnityEngine_UIElements_StyleSheet_op_Inequality()
         {
              // These are declared as UnityEngine.Object rather than StyleSheet. The != being kept
