@@ -1,7 +1,6 @@
 // Does the host's part in Unity's place: its code stripping keeps each AotStubs method marked
 // [Preserve], with every member that the method's body names, and drops the rest.
 using Mono.Cecil;
-using Mono.Cecil.Cil;
 using Unity.VisualScripting.Generated.Aot;
 
 public static class Program
