@@ -22,7 +22,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// UnityEngine.Object, which the build must then keep. With both sides null this yields
 			// true. Under Unity's overload, a destroyed object compared with null is also true,
 			// and two distinct live objects give false.
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			// Naming the closed type StaticFunctionInvoker<Object, Object, bool> here makes the
 			// ahead-of-time compiler emit native code for it. A graph that only builds this type
@@ -48,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object b = default;
 
 			// Null against null gives false here, the opposite of the equality stub.
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -67,7 +67,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			// The explicit cast calls the implicit operator. It yields false for null or for a
 			// destroyed object, and true only for a live one.
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			// StaticFunctionInvoker<Object, bool> is a separate generic instantiation from the
 			// two-operand one, so it needs its own reference for the ahead-of-time compiler.
@@ -86,7 +86,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -103,7 +103,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -119,7 +119,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -136,7 +136,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -152,7 +152,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -168,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -200,7 +200,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -216,7 +216,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -232,7 +232,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -248,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -264,7 +264,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -296,7 +296,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -312,7 +312,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -328,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -344,7 +344,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -359,7 +359,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -391,7 +391,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -407,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -423,7 +423,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -439,7 +439,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -454,7 +454,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -470,7 +470,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -486,7 +486,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -502,7 +502,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -518,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -534,7 +534,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -549,7 +549,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -565,7 +565,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -581,7 +581,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -596,7 +596,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -612,7 +612,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -628,7 +628,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -643,7 +643,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -659,7 +659,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -675,7 +675,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -690,7 +690,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -706,7 +706,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -722,7 +722,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -737,7 +737,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -753,7 +753,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -769,7 +769,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -784,7 +784,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -800,7 +800,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -816,7 +816,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -831,7 +831,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -847,7 +847,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -863,7 +863,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -878,7 +878,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -894,7 +894,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -910,7 +910,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -926,7 +926,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 
-			var binding_status_1 = (bool)value;
+			var result = (bool)value;
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, value);
@@ -939,7 +939,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a == b;
+			var result = a == b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
@@ -952,7 +952,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default;
 			UnityEngine.Object b = default;
 
-			var binding_status_1 = a != b;
+			var result = a != b;
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> new_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 			new_invoker.Invoke(default, a, b);
