@@ -31,14 +31,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			// the operator through an invoker needs this same instantiation. Any other type
 			// arguments would produce a different type. Null is passed for the method because only
 			// the type arguments matter to the build.
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			// Invoke is called with a typed argument so that this call path on the closed generic
 			// type is compiled too. Naming a type alone need not keep every one of its methods.
-			returnVal.Invoke(null, TimelineAssetIn);
+			invoker.Invoke(null, TimelineAssetIn);
 			// This call passes only the target argument, so it references Invoke in a different
 			// call form from the line above. Both forms are called so that either one stays
 			// reachable.
-			returnVal.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -56,12 +56,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The type arguments match op_Equality exactly: two UnityEngine.Object operands and a
 			// bool result. If any argument changes, a different instantiation is compiled and the
 			// one scripts bind to is lost.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			// The arguments follow the operator's left-then-right operand order.
-			returnVal.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null, TimelineAssetIn, obj);
 			// As in the truth-conversion stub, this references the call form that takes only the
 			// target argument.
-			returnVal.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -77,9 +77,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// destroyed, or when the two sides are different live objects.
 			System.Boolean val = TimelineAssetIn != obj;
 			// Same invoker shape as the equality stub, because both operators share one signature.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -91,9 +91,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object TimelineAssetIn = null;
 			System.Boolean val = (bool)TimelineAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -102,9 +102,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -113,9 +113,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -128,9 +128,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object TimelineAssetIn = null;
 			System.Boolean val = (bool)TimelineAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -139,9 +139,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -150,9 +150,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -160,9 +160,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object TimelineAssetIn = null;
 			System.Boolean val = (bool)TimelineAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -171,9 +171,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -182,9 +182,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -192,9 +192,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object TimelineAssetIn = null;
 			System.Boolean val = (bool)TimelineAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -203,9 +203,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -214,9 +214,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -224,9 +224,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object TimelineAssetIn = null;
 			System.Boolean val = (bool)TimelineAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -235,9 +235,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -246,9 +246,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -260,9 +260,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object TimelineAssetIn = null;
 			System.Boolean val = (bool)TimelineAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -271,9 +271,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -282,9 +282,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -292,9 +292,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object TimelineAssetIn = null;
 			System.Boolean val = (bool)TimelineAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -303,9 +303,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -314,9 +314,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -324,9 +324,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object TimelineAssetIn = null;
 			System.Boolean val = (bool)TimelineAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -335,9 +335,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -346,9 +346,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -356,9 +356,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object TimelineAssetIn = null;
 			System.Boolean val = (bool)TimelineAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -367,9 +367,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -378,9 +378,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -391,9 +391,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object TimelineAssetIn = null;
 			System.Boolean val = (bool)TimelineAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -402,9 +402,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -413,9 +413,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -423,9 +423,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object TimelineAssetIn = null;
 			System.Boolean val = (bool)TimelineAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -434,9 +434,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -445,9 +445,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TimelineAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TimelineAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TimelineAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TimelineAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -462,9 +462,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Same bool conversion as in the Timeline stubs. It is false for null or for a
 			// destroyed text object.
 			System.Boolean val = (bool)TMProAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -474,9 +474,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = null;
 			// Equality here also folds destroyed objects into null, as in the Timeline stubs.
 			System.Boolean val = TMProAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -486,9 +486,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = null;
 			// Inequality is its own operator method, so it is referenced separately here as well.
 			System.Boolean val = TMProAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -500,9 +500,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object TMProAssetIn = null;
 			System.Boolean val = (bool)TMProAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -511,9 +511,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TMProAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TMProAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -522,9 +522,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TMProAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TMProAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -532,9 +532,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object TMProAssetIn = null;
 			System.Boolean val = (bool)TMProAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -543,9 +543,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TMProAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TMProAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -554,9 +554,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TMProAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TMProAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -568,9 +568,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object TMProAssetIn = null;
 			System.Boolean val = (bool)TMProAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -579,9 +579,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TMProAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TMProAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -590,9 +590,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TMProAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TMProAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -600,9 +600,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object TMProAssetIn = null;
 			System.Boolean val = (bool)TMProAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -611,9 +611,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TMProAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TMProAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -622,9 +622,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TMProAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TMProAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -632,9 +632,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object TMProAssetIn = null;
 			System.Boolean val = (bool)TMProAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -643,9 +643,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TMProAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TMProAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -654,9 +654,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TMProAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TMProAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -664,9 +664,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object TMProAssetIn = null;
 			System.Boolean val = (bool)TMProAssetIn;
-			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -675,9 +675,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TMProAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TMProAssetIn == obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn, obj);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -686,9 +686,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object TMProAssetIn = null;
 			UnityEngine.Object obj = null;
 			System.Boolean val = TMProAssetIn != obj;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> returnVal = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			returnVal.Invoke(null, TMProAssetIn, obj);
-			returnVal.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, TMProAssetIn, obj);
+			invoker.Invoke(null);
 		}
 	}
 }
